@@ -1,0 +1,174 @@
+using GaebToolBoxV330;
+
+namespace GaebToolBox330
+{
+    /// <summary>
+    /// Representation of AV item of type GX_MarkupItemCTR
+    /// 
+    /// Remarks:
+    /// Defines a surcharge for a line item to calculate an alternative remuneration by the contracting entity.
+    /// The alternative remuneration is defined by the unit label "ALT".
+    /// </summary>
+    public class GX_MarkupItemCTR
+       : G_Object
+    {
+        internal GaebToolBoxV330.GX_MarkupItemCTR toolbox;
+        internal GX_MarkupItemCTR(GaebToolBoxV330.G_Object obj) : base(obj)
+        {
+            // The cast uses "as", so a toolbox object of another type leaves toolbox null and
+            // later members throw NullReferenceException.
+            toolbox = obj as GaebToolBoxV330.GX_MarkupItemCTR;
+        }
+
+
+        /// <summary>
+        /// Reference item
+        /// 
+        /// Specifies to which line item the alternative offer relates.
+        /// </summary>
+        public GX_RefItem RefItem
+        {
+            get
+            {
+                // Returns null when no RefItem child exists, so callers must test before use.
+                if (toolbox.RefItem() == null)
+                    return null;
+
+                return new GX_RefItem(toolbox.RefItem());
+            }
+        }
+
+        public GX_RefItem create_RefItem()
+        {
+            return new GX_RefItem(toolbox.create_RefItem());
+        }
+
+        public GX_RefItem create_RefItem_after(G_Object obj)
+        {
+            // obj must not be null; its _ToolBoxRef anchors the insertion and the new RefItem
+            // follows it directly.
+            return new GX_RefItem(toolbox.create_RefItem_after(obj._ToolBoxRef));
+        }
+
+        public GX_RefItem create_RefItem_befor(G_Object obj)
+        {
+            return new GX_RefItem(toolbox.create_RefItem_befor(obj._ToolBoxRef));
+        }
+
+
+        /// <summary>
+        /// Markup
+        /// 
+        /// A factor with which to multiply the matching unit rate for the subcategory referenced in the RefItem.
+        /// </summary>
+        public double Markup
+        {
+            // Markup multiplies the unit rate: 50.00 with Markup 1.10 gives 55.00. An unset value
+            // still returns a number, so check Markup_isEmpty.
+            get { return (double)toolbox.Markup; }
+            set { toolbox.Markup = value; }
+        }
+
+        public bool Markup_isEmpty
+        {
+            get { return toolbox.Markup_isEmpty(); }
+        }
+
+
+        /// <summary>
+        /// Description
+        /// 
+        /// Provides the long text description for the markup.
+        /// </summary>
+        public GX_Description Description
+        {
+            get
+            {
+                // A new wrapper is built on every read, so two reads give separate objects for the
+                // same element.
+                if (toolbox.Description() == null)
+                    return null;
+
+                return new GX_Description(toolbox.Description());
+            }
+        }
+
+        public GX_Description create_Description()
+        {
+            return new GX_Description(toolbox.create_Description());
+        }
+
+        public GX_Description create_Description_after(G_Object obj)
+        {
+            // The anchor must be a non-null wrapper; its _ToolBoxRef is what the toolbox sees.
+            return new GX_Description(toolbox.create_Description_after(obj._ToolBoxRef));
+        }
+
+        public GX_Description create_Description_befor(G_Object obj)
+        {
+            return new GX_Description(toolbox.create_Description_befor(obj._ToolBoxRef));
+        }
+
+
+        /// <summary>
+        /// Use of catalogue
+        /// 
+        /// Specifies via CtlgRef, CtlgNo or CtlgNoRef which catalog is used to provide the price data for this item.
+        /// </summary>
+        public GX_CtlgAssign CtlgAssign
+        {
+            get
+            {
+                // Returns null rather than an empty wrapper when no CtlgAssign child exists.
+                if (toolbox.CtlgAssign() == null)
+                    return null;
+
+                return new GX_CtlgAssign(toolbox.CtlgAssign());
+            }
+        }
+
+        public GX_CtlgAssign create_CtlgAssign()
+        {
+            return new GX_CtlgAssign(toolbox.create_CtlgAssign());
+        }
+
+        public GX_CtlgAssign create_CtlgAssign_after(G_Object obj)
+        {
+            return new GX_CtlgAssign(toolbox.create_CtlgAssign_after(obj._ToolBoxRef));
+        }
+
+        public GX_CtlgAssign create_CtlgAssign_befor(G_Object obj)
+        {
+            return new GX_CtlgAssign(toolbox.create_CtlgAssign_befor(obj._ToolBoxRef));
+        }
+
+        /// <summary>
+        /// Internal system number for this item type
+        /// </summary>
+        public string att_ID
+        {
+            // Attribute values pass straight through without validation at this layer.
+            get { return (string)(toolbox.att_ID); }
+            set { toolbox.att_ID = value; }
+        }
+
+        /// <summary>
+        /// Redefining or extending referenced content data in the case of KST exchange files
+        /// </summary>
+        public string att_RNoPart
+        {
+            get { return (string)(toolbox.att_RNoPart); }
+            set { toolbox.att_RNoPart = value; }
+        }
+
+        /// <summary>
+        /// Uniquely identifies the element in the case of KST exchange files
+        /// </summary>
+        public string att_RNoIndex
+        {
+            get { return (string)(toolbox.att_RNoIndex); }
+            set { toolbox.att_RNoIndex = value; }
+        }
+    };
+
+}
