@@ -168,7 +168,7 @@ namespace GaebToolBoxV330
             if (text.TrimStart('\uFEFF').StartsWith("#begin[GAEB]"))
                 return "GAEB2000";
             string[] lines = text.TrimEnd('\r', '\n', '\x1a').Split('\n').Select(l => l.TrimEnd('\r')).ToArray();
-            return lines.Length > 0 && lines.All(l => l.Length == 80) ? "GAEB90" : null;
+            return !text.StartsWith("<") && lines.All(l => l.Length == 80) ? "GAEB90" : null;
         }
 
         public byte[] gWrite()

@@ -178,7 +178,7 @@ namespace GaebToolBoxV330
 
         public bool gIsEmpty()
         {
-            return Element.IsEmpty && !Attributes.Any();
+            return Element.Value == "" && !Element.HasElements && !Attributes.Any();
         }
 
         public string gValueInTree()
