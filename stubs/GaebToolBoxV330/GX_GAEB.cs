@@ -60,6 +60,11 @@ namespace GaebToolBoxV330
             return false;
         }
 
+        static bool IsFileError(Exception ex)
+        {
+            return ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException;
+        }
+
         void Progress(int pos)
         {
             if (progress != null)
@@ -97,11 +102,11 @@ namespace GaebToolBoxV330
             {
                 data = File.ReadAllBytes(filename);
             }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException)
+            catch (Exception ex) when (IsFileError(ex))
             {
                 return Fail(G_ErrorCode.OpenFile, G_MessageCode.Error_G2K_FAILDTOOPENFILE, ex.Message);
             }
-            return Load(Encoding.Latin1.GetString(data), options => XDocument.Load(new MemoryStream(data), options));
+            return gRead(data);
         }
 
         public bool gRead(byte[] byteArray)
@@ -189,7 +194,7 @@ namespace GaebToolBoxV330
                 File.WriteAllBytes(filename, data);
                 return true;
             }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException)
+            catch (Exception ex) when (IsFileError(ex))
             {
                 return Fail(G_ErrorCode.WriteFile, G_MessageCode.Error_G2K_FAILDTOWRITEFILE, ex.Message);
             }
@@ -225,7 +230,7 @@ namespace GaebToolBoxV330
             {
                 return gGetFileType(File.ReadAllBytes(filename));
             }
-            catch (Exception ex) when (ex is IOException || ex is UnauthorizedAccessException || ex is ArgumentException || ex is NotSupportedException)
+            catch (Exception ex) when (IsFileError(ex))
             {
                 return "";
             }
