@@ -294,8 +294,9 @@ public class GX_GAEB : G_Object
     /// </summary>
     public static GX_GAEB GX330_GAEB()
     {
-        // The handler is added on every call, so calling this repeatedly stacks duplicate handlers
+        // The handler is taken off before it is added, so repeated calls keep a single handler
         // on the current domain.
+        AppDomain.CurrentDomain.AssemblyResolve -= new ResolveEventHandler(LoadFromOtherFolder);
         AppDomain.CurrentDomain.AssemblyResolve += new ResolveEventHandler(LoadFromOtherFolder);
         return new GX_GAEB();
     }
