@@ -17,7 +17,6 @@ namespace GaebToolBoxV330
         internal readonly List<G_Error> ErrorList = new List<G_Error>();
         internal G_CallBack CallBack;
         G_Progress progress;
-        readonly List<string> options = new List<string>();
         bool prettyPrint = true, preserve;
         Encoding encoding = new UTF8Encoding(false);
         readonly Dictionary<G_MessageCode, string> messages = new Dictionary<G_MessageCode, string>
@@ -213,8 +212,6 @@ namespace GaebToolBoxV330
                 encoding = options == G_Options.utf8 ? new UTF8Encoding(false) : Encoding.Unicode;
             else if (options == G_Options.xmlPreserveOn || options == G_Options.xmlPreserveOff)
                 preserve = options == G_Options.xmlPreserveOn;
-            else
-                this.options.Add(options);
             return true;
         }
 
