@@ -31,7 +31,7 @@ namespace GaebToolBox330
         {
             // DP is a plain string with no format check here; DP_isEmpty is the way to tell
             // whether it was set.
-            get { return (string)toolbox.DP; }
+            get { return toolbox.DP; }
             set { toolbox.DP = value; }
         }
 
@@ -151,7 +151,7 @@ namespace GaebToolBox330
         public string att_ID
         {
             // Attribute values pass straight through without validation at this layer.
-            get { return (string)(toolbox.att_ID); }
+            get { return toolbox.att_ID; }
             set { toolbox.att_ID = value; }
         }
     };
@@ -182,7 +182,7 @@ namespace GaebToolBox330
         {
             // Name is not checked against the reference document here; any string is stored as
             // given.
-            get { return (string)toolbox.Name; }
+            get { return toolbox.Name; }
             set { toolbox.Name = value; }
         }
 
@@ -197,7 +197,7 @@ namespace GaebToolBox330
         /// </summary>
         public string LblEC
         {
-            get { return (string)toolbox.LblEC; }
+            get { return toolbox.LblEC; }
             set { toolbox.LblEC = value; }
         }
 
@@ -216,7 +216,7 @@ namespace GaebToolBox330
         {
             // ECType is an unchecked string; the setter stores whatever it is given, including
             // values other than 'A' or 'F'.
-            get { return (string)toolbox.ECType; }
+            get { return toolbox.ECType; }
             set { toolbox.ECType = value; }
         }
 
@@ -233,7 +233,7 @@ namespace GaebToolBox330
         /// </summary>
         public string ECMethod
         {
-            get { return (string)toolbox.ECMethod; }
+            get { return toolbox.ECMethod; }
             set { toolbox.ECMethod = value; }
         }
 
@@ -254,7 +254,7 @@ namespace GaebToolBox330
         {
             // Date is kept as a raw string in TTMMJJJJ order; 31122020 is the 31st day of month 12
             // of year 2020. Nothing here parses or validates it.
-            get { return (string)toolbox.Date; }
+            get { return toolbox.Date; }
             set { toolbox.Date = value; }
         }
 
@@ -272,7 +272,7 @@ namespace GaebToolBox330
         public string Cur
         {
             // Cur is stored as given; no check against ISO currency codes happens at this layer.
-            get { return (string)toolbox.Cur; }
+            get { return toolbox.Cur; }
             set { toolbox.Cur = value; }
         }
 
@@ -289,7 +289,7 @@ namespace GaebToolBox330
         /// </summary>
         public string CurLbl
         {
-            get { return (string)toolbox.CurLbl; }
+            get { return toolbox.CurLbl; }
             set { toolbox.CurLbl = value; }
         }
 
@@ -345,7 +345,7 @@ namespace GaebToolBox330
         {
             // Same TTMMJJJJ raw-string form as Date: 01072021 is the 1st day of month 07 of year
             // 2021. It is not parsed here.
-            get { return (string)toolbox.DateOfPrice; }
+            get { return toolbox.DateOfPrice; }
             set { toolbox.DateOfPrice = value; }
         }
 
@@ -583,7 +583,7 @@ namespace GaebToolBox330
         public string Date
         {
             // Raw TTMMJJJJ string, not parsed: 15032019 is the 15th day of month 03 of year 2019.
-            get { return (string)toolbox.Date; }
+            get { return toolbox.Date; }
             set { toolbox.Date = value; }
         }
 
@@ -800,7 +800,7 @@ namespace GaebToolBox330
         /// </summary>
         public string Type
         {
-            get { return (string)toolbox.Type; }
+            get { return toolbox.Type; }
             set { toolbox.Type = value; }
         }
 
@@ -817,7 +817,7 @@ namespace GaebToolBox330
         /// </summary>
         public string LblOutline
         {
-            get { return (string)toolbox.LblOutline; }
+            get { return toolbox.LblOutline; }
             set { toolbox.LblOutline = value; }
         }
 
@@ -861,7 +861,7 @@ namespace GaebToolBox330
         public string Num
         {
             // Num is a string, so leading zeros such as "01" are kept as given.
-            get { return (string)toolbox.Num; }
+            get { return toolbox.Num; }
             set { toolbox.Num = value; }
         }
 
@@ -876,7 +876,7 @@ namespace GaebToolBox330
         /// </summary>
         public string Alignment
         {
-            get { return (string)toolbox.Alignment; }
+            get { return toolbox.Alignment; }
             set { toolbox.Alignment = value; }
         }
 
@@ -908,7 +908,7 @@ namespace GaebToolBox330
         /// </summary>
         public string EleNo
         {
-            get { return (string)toolbox.EleNo; }
+            get { return toolbox.EleNo; }
             set { toolbox.EleNo = value; }
         }
 
@@ -1030,7 +1030,7 @@ namespace GaebToolBox330
         {
             // Portion is a percentage stored as a double: a part costing 25,000 out of 100,000
             // would read 25. Nothing checks that portions add up to 100.
-            get { return (double)toolbox.Portion; }
+            get { return toolbox.Portion; }
             set { toolbox.Portion = value; }
         }
 
@@ -1108,7 +1108,7 @@ namespace GaebToolBox330
         /// </summary>
         public string att_ID
         {
-            get { return (string)(toolbox.att_ID); }
+            get { return toolbox.att_ID; }
             set { toolbox.att_ID = value; }
         }
 
@@ -1118,7 +1118,7 @@ namespace GaebToolBox330
         public string att_ElePart
         {
             // Attribute values pass straight through without validation at this layer.
-            get { return (string)(toolbox.att_ElePart); }
+            get { return toolbox.att_ElePart; }
             set { toolbox.att_ElePart = value; }
         }
     };
@@ -1143,7 +1143,7 @@ namespace GaebToolBox330
         /// </summary>
         public string Name
         {
-            get { return (string)toolbox.Name; }
+            get { return toolbox.Name; }
             set { toolbox.Name = value; }
         }
 
@@ -1194,7 +1194,7 @@ namespace GaebToolBox330
         {
             // Kept as unparsed text; its evaluated result, if one is stored, is held separately in
             // ValueQuantityApproach.
-            get { return (string)toolbox.ArithmeticQuantityApproach; }
+            get { return toolbox.ArithmeticQuantityApproach; }
             set { toolbox.ArithmeticQuantityApproach = value; }
         }
 
@@ -1210,7 +1210,7 @@ namespace GaebToolBox330
         public double ValueQuantityApproach
         {
             // Returns a number even when unset; check ValueQuantityApproach_isEmpty first.
-            get { return (double)toolbox.ValueQuantityApproach; }
+            get { return toolbox.ValueQuantityApproach; }
             set { toolbox.ValueQuantityApproach = value; }
         }
 
@@ -1225,7 +1225,7 @@ namespace GaebToolBox330
         /// </summary>
         public string QU
         {
-            get { return (string)toolbox.QU; }
+            get { return toolbox.QU; }
             set { toolbox.QU = value; }
         }
 
@@ -1244,7 +1244,7 @@ namespace GaebToolBox330
         {
             // The setter does not enforce that Type is specified or restrict its value; any string
             // is stored.
-            get { return (string)toolbox.Type; }
+            get { return toolbox.Type; }
             set { toolbox.Type = value; }
         }
 
@@ -1262,7 +1262,7 @@ namespace GaebToolBox330
         public string CAD_ID
         {
             // CAD_ID is an opaque string passed through unchanged.
-            get { return (string)toolbox.CAD_ID; }
+            get { return toolbox.CAD_ID; }
             set { toolbox.CAD_ID = value; }
         }
 
@@ -1276,7 +1276,7 @@ namespace GaebToolBox330
         /// </summary>
         public string att_ID
         {
-            get { return (string)(toolbox.att_ID); }
+            get { return toolbox.att_ID; }
             set { toolbox.att_ID = value; }
         }
     };

@@ -333,11 +333,10 @@ public class GX_GAEB : G_Object
 	/// </summary>
 	public GX_GAEB() : base(null)
 	{
-        GaebToolBoxV330.GX_GAEB typedInput = new GaebToolBoxV330.GX_GAEB();
+		toolbox = new GaebToolBoxV330.GX_GAEB();
 		// _ToolBoxRef is what create_*_after and create_*_befor hand to the engine as the anchor
 		// object.
-		_ToolBoxRef = typedInput;
-		toolbox = (GaebToolBoxV330.GX_GAEB) typedInput;
+		_ToolBoxRef = toolbox;
     }
 
 	/// <summary>

@@ -65,7 +65,7 @@ namespace GaebToolBox330
         {
             // Markup multiplies the unit rate: 50.00 with Markup 1.10 gives 55.00. An unset value
             // still returns a number, so check Markup_isEmpty.
-            get { return (double)toolbox.Markup; }
+            get { return toolbox.Markup; }
             set { toolbox.Markup = value; }
         }
 
@@ -148,7 +148,7 @@ namespace GaebToolBox330
         public string att_ID
         {
             // Attribute values pass straight through without validation at this layer.
-            get { return (string)(toolbox.att_ID); }
+            get { return toolbox.att_ID; }
             set { toolbox.att_ID = value; }
         }
 
@@ -157,7 +157,7 @@ namespace GaebToolBox330
         /// </summary>
         public string att_RNoPart
         {
-            get { return (string)(toolbox.att_RNoPart); }
+            get { return toolbox.att_RNoPart; }
             set { toolbox.att_RNoPart = value; }
         }
 
@@ -166,7 +166,7 @@ namespace GaebToolBox330
         /// </summary>
         public string att_RNoIndex
         {
-            get { return (string)(toolbox.att_RNoIndex); }
+            get { return toolbox.att_RNoIndex; }
             set { toolbox.att_RNoIndex = value; }
         }
     };

@@ -69,7 +69,7 @@ namespace GaebToolBox330
             // Markup is a multiplying factor: with a unit rate of 80.00 and Markup 1.15, the
             // alternative rate is 92.00. An unset value still returns a number, so check
             // Markup_isEmpty.
-            get { return (double)toolbox.Markup; }
+            get { return toolbox.Markup; }
             set { toolbox.Markup = value; }
         }
 
@@ -152,7 +152,7 @@ namespace GaebToolBox330
         public string att_ID
         {
             // Attribute values pass straight through without validation at this layer.
-            get { return (string)(toolbox.att_ID); }
+            get { return toolbox.att_ID; }
             set { toolbox.att_ID = value; }
         }
 
@@ -161,7 +161,7 @@ namespace GaebToolBox330
         /// </summary>
         public string att_RNoPart
         {
-            get { return (string)(toolbox.att_RNoPart); }
+            get { return toolbox.att_RNoPart; }
             set { toolbox.att_RNoPart = value; }
         }
 
@@ -170,7 +170,7 @@ namespace GaebToolBox330
         /// </summary>
         public string att_RNoIndex
         {
-            get { return (string)(toolbox.att_RNoIndex); }
+            get { return toolbox.att_RNoIndex; }
             set { toolbox.att_RNoIndex = value; }
         }
     };

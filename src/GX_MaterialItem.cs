@@ -31,7 +31,7 @@ namespace GaebToolBox330
         {
             // The cast to double assumes the toolbox value converts to double; read PredIT_isEmpty
             // first, since an unset value still returns a number here.
-            get { return (double)toolbox.PredIT; }
+            get { return toolbox.PredIT; }
             set { toolbox.PredIT = value; }
         }
 
@@ -97,7 +97,7 @@ namespace GaebToolBox330
         {
             // As with PredIT, a number comes back even when the field is unset;
             // BidUpDownPct_isEmpty tells the two apart.
-            get { return (double)toolbox.BidUpDownPct; }
+            get { return toolbox.BidUpDownPct; }
             set { toolbox.BidUpDownPct = value; }
         }
 
@@ -147,7 +147,7 @@ namespace GaebToolBox330
         {
             // Attribute values pass straight through; no validation or uniqueness check happens at
             // this layer.
-            get { return (string)(toolbox.att_ID); }
+            get { return toolbox.att_ID; }
             set { toolbox.att_ID = value; }
         }
 
@@ -156,7 +156,7 @@ namespace GaebToolBox330
         /// </summary>
         public string att_RNoPart
         {
-            get { return (string)(toolbox.att_RNoPart); }
+            get { return toolbox.att_RNoPart; }
             set { toolbox.att_RNoPart = value; }
         }
 
@@ -165,7 +165,7 @@ namespace GaebToolBox330
         /// </summary>
         public string att_RNoIndex
         {
-            get { return (string)(toolbox.att_RNoIndex); }
+            get { return toolbox.att_RNoIndex; }
             set { toolbox.att_RNoIndex = value; }
         }
     };
