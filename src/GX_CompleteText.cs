@@ -8,7 +8,7 @@ namespace GaebToolBox330
     /// </summary>
     public class GX_CompleteText : G_Object
     {
-        internal new GaebToolBoxV330.GX_CompleteText toolbox;
+        internal GaebToolBoxV330.GX_CompleteText toolbox;
 
         /// <summary>
         /// A non-matching library object leaves toolbox null, so later calls throw.

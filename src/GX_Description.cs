@@ -9,7 +9,7 @@ namespace GaebToolBox330
     /// </summary>
     public class GX_Description : G_Object
     {
-        internal new GaebToolBoxV330.GX_Description toolbox;
+        internal GaebToolBoxV330.GX_Description toolbox;
 
         /// <summary>
         /// A mismatched library type leaves toolbox null, and every later member call then throws

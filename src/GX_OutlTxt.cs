@@ -9,7 +9,7 @@ namespace GaebToolBox330
     /// </summary>
     public class GX_OutlTxt : G_Object
     {
-        internal new GaebToolBoxV330.GX_OutlTxt toolbox;
+        internal GaebToolBoxV330.GX_OutlTxt toolbox;
 
         /// <summary>
         /// The `as` cast leaves toolbox null for any other library type, so members then throw

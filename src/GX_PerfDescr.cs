@@ -9,7 +9,7 @@ namespace GaebToolBox330
     /// </summary>
     public class GX_PerfDescr : G_Object
     {
-        internal new GaebToolBoxV330.GX_PerfDescr toolbox;
+        internal GaebToolBoxV330.GX_PerfDescr toolbox;
 
         /// <summary>
         /// toolbox is null when obj is of another library type, and every member then throws.

@@ -9,7 +9,7 @@ namespace GaebToolBox330
     /// </summary>
     public class GX_PerfDescription : G_Object
     {
-        internal new GaebToolBoxV330.GX_PerfDescription toolbox;
+        internal GaebToolBoxV330.GX_PerfDescription toolbox;
 
         /// <summary>
         /// The `as` cast yields null for any other library type. The failure then surfaces on first

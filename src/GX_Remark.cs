@@ -9,7 +9,7 @@ namespace GaebToolBox330
     /// </summary>
     public class GX_Remark : G_Object
     {
-        internal new GaebToolBoxV330.GX_Remark toolbox;
+        internal GaebToolBoxV330.GX_Remark toolbox;
 
         /// <summary>
         /// The `as` cast gives null when obj is of another library type. Every member below then

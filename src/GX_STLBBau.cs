@@ -8,7 +8,7 @@ namespace GaebToolBox330
     /// </summary>
     public class GX_STLBBau : G_Object
     {
-        internal new GaebToolBoxV330.GX_STLBBau toolbox;
+        internal GaebToolBoxV330.GX_STLBBau toolbox;
 
         /// <summary>
         /// A library object of another type leaves toolbox null, and member calls then throw.

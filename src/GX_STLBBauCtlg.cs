@@ -8,7 +8,7 @@ namespace GaebToolBox330
     /// </summary>
     public class GX_STLBBauCtlg : G_Object
     {
-        internal new GaebToolBoxV330.GX_STLBBauCtlg toolbox;
+        internal GaebToolBoxV330.GX_STLBBauCtlg toolbox;
 
         /// <summary>
         /// toolbox is null when obj is not this library type.

@@ -9,7 +9,7 @@ namespace GaebToolBox330
     /// </summary>
     public class GX_STLBBauID : G_Object
     {
-        internal new GaebToolBoxV330.GX_STLBBauID toolbox;
+        internal GaebToolBoxV330.GX_STLBBauID toolbox;
 
         /// <summary>
         /// A mismatched library type leaves toolbox null.

@@ -8,7 +8,7 @@ namespace GaebToolBox330
     /// </summary>
     public class GX_StLNo : G_Object
     {
-        internal new GaebToolBoxV330.GX_StLNo toolbox;
+        internal GaebToolBoxV330.GX_StLNo toolbox;
 
         /// <summary>
         /// toolbox stays null if obj is not that library type.
