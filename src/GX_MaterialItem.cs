@@ -29,8 +29,7 @@ namespace GaebToolBox330
         /// </summary>
         public double PredIT
         {
-            // The cast to double assumes the toolbox value converts to double; read PredIT_isEmpty
-            // first, since an unset value still returns a number here.
+            // Read PredIT_isEmpty first, since an unset value still returns a number here.
             get { return toolbox.PredIT; }
             set { toolbox.PredIT = value; }
         }
